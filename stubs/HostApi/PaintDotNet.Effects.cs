@@ -98,6 +98,9 @@ namespace PaintDotNet.Effects
 
 		public EffectConfigDialog()
 		{
+			// Without minimize and maximize boxes, Windows shows the help button a dialog asks for.
+			MinimizeBox = false;
+			MaximizeBox = false;
 			InitialInitToken();
 		}
 
