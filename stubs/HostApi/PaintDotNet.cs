@@ -78,6 +78,7 @@ namespace PaintDotNet
 		/// <summary>A bitmap over this surface's own memory: what is drawn on it lands in the surface.</summary>
 		public Bitmap CreateAliasedBitmap()
 		{
+			// libgdiplus draws in place only on premultiplied memory; opaque pixels read the same.
 			return new Bitmap(Width, Height, Width * 4, PixelFormat.Format32bppPArgb, handle.AddrOfPinnedObject());
 		}
 
@@ -164,6 +165,7 @@ namespace PaintDotNet
 	}
 }
 
+// The plugin imports this namespace and uses nothing in it.
 namespace PaintDotNet.PropertySystem
 {
 	internal static class Placeholder { }
