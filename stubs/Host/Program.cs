@@ -41,6 +41,7 @@ namespace Host
 			using (Surface dst = new Surface(input.Width, input.Height))
 			{
 				CopyImage(input, src);
+				// The destination starts as the image: the blur also samples it outside the selection.
 				CopyImage(input, dst);
 				Rectangle selection = src.Bounds;
 				if (args.Length == 3)
