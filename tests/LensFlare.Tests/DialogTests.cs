@@ -134,6 +134,26 @@ namespace LensFlare.Tests
 		}
 
 		[Fact]
+		public void TheSevenGlobalLabelsDrawTheirText()
+		{
+			Open();
+			foreach (string name in new[] { "lblDIST", "lblRADI", "lblKINT", "lblRINT", "lblKWDH", "lblRWDH", "lblBLUR" })
+			{
+				Label label = Find<Label>(name);
+				using (var drawn = new Bitmap(label.Width, label.Height))
+				{
+					label.DrawToBitmap(drawn, new Rectangle(Point.Empty, drawn.Size));
+					Color background = drawn.GetPixel(0, 0);
+					bool text = false;
+					for (int y = 0; y < drawn.Height && !text; ++y)
+						for (int x = 0; x < drawn.Width && !text; ++x)
+							text = drawn.GetPixel(x, y) != background;
+					Assert.True(text, name);
+				}
+			}
+		}
+
+		[Fact]
 		public void ATypedValueIsKeptInRangeAndReachesTheTokenAndTheHost()
 		{
 			Open();
