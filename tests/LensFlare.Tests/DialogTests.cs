@@ -137,7 +137,7 @@ namespace LensFlare.Tests
 		public void TheSevenGlobalLabelsDrawTheirText()
 		{
 			Open();
-			foreach (string name in new[] { "lblDIST", "lblRADI", "lblKINT", "lblRINT", "lblKWDH", "lblRWDH", "lblBLUR" })
+			foreach (string name in Fields().Take(7).Select(f => "lbl" + f.control.Substring(1)))
 			{
 				Label label = Find<Label>(name);
 				using (var drawn = new Bitmap(label.Width, label.Height))
