@@ -234,7 +234,7 @@ namespace LensFlare
                         InitDialogFromToken(token);
                     }
                 }
-                catch (System.IO.IOException ex)
+                catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
                 {
                     System.Windows.Forms.MessageBox.Show(this, ex.Message, this.Text,
                         System.Windows.Forms.MessageBoxButtons.OK,
@@ -277,11 +277,11 @@ namespace LensFlare
                         System.Xml.Serialization.XmlSerializer serializer =
                            new System.Xml.Serialization.XmlSerializer(typeof(LensFlareConfigToken));
                         // The cast throws InvalidCastException if theEffectToken is not a
-                        // LensFlareConfigToken; only IOException is caught here.
+                        // LensFlareConfigToken; only file errors are caught here.
                         serializer.Serialize(fs, (LensFlareConfigToken)theEffectToken);
                     }
                 }
-                catch (System.IO.IOException ex)
+                catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
                 {
                     System.Windows.Forms.MessageBox.Show(this, ex.Message, this.Text,
                         System.Windows.Forms.MessageBoxButtons.OK,

@@ -254,6 +254,11 @@ namespace LensFlare.Tests
 			});
 			Assert.Equal(parserMessage, shown);
 			AssertShows(expected);
+
+			// A file that can't be written is reported too: a folder takes the chosen name once the
+			// dialog has closed, which the file system refuses as it does a read-only file to root.
+			string taken = Path.Combine(folder, "taken.xml");
+			Answer(Menu(1).PerformClick, files => { Choose(taken, "Save")(files); Directory.CreateDirectory(taken); }, box => box.Close());
 		}
 
 		[Fact]
