@@ -18,12 +18,12 @@ namespace LensFlare
         float cy;
         float ciFR; //Circle Float Red color
         float ciFK; //Circle Float Black color
-        private static readonly string CICC = CultureInfo.CurrentUICulture.Name; // Current UI culture, could be:	fr, ru	
+        private static readonly string CICC = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName; // Current UI culture, could be:	fr, ru	
 
         public static string StaticName
         {
             get {
-                switch (CultureInfo.CurrentUICulture.Name)
+                switch (CultureInfo.CurrentUICulture.TwoLetterISOLanguageName)
                 {
                     case "fr":
                         return "Eclat lentille optique";

@@ -11,11 +11,10 @@ namespace LensFlare
     {
         /// <summary>
         /// Read once at type initialization, so a UI-culture change after the class is first
-        /// touched is not seen. The switches below compare the full culture name, so only a culture
-        /// named exactly "fr" or "ru" picks those strings; a regional name such as "fr-FR" falls to
-        /// the English default.
+        /// touched is not seen. The switches below compare the language code, so "fr", "fr-FR" and
+        /// "fr-CA" all pick the French strings.
         /// </summary>
-        public static string CICC = System.Globalization.CultureInfo.CurrentUICulture.Name;
+        public static string CICC = System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
 
         public string Author
         {

@@ -216,9 +216,8 @@ namespace LensFlare
 		public LensFlareConfigDialog()
 		{
 			this.InitializeComponent();
-			// Only the neutral culture name "fr" matches here. A specific culture such as fr-FR or
-			// fr-CA has a different Name, so under those the designer's text stays in place.
-			if (CultureInfo.CurrentUICulture.Name == "fr")
+			// The language code is "fr" for the neutral culture and for fr-FR or fr-CA alike.
+			if (CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "fr")
 			{
 				this.Text = "Eclat lentille optique";
 				this.buttonCancel.Text = "Annuler";

@@ -4,11 +4,9 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using PaintDotNet;
 using PaintDotNet.Effects;
@@ -25,9 +23,6 @@ namespace Host
 				Console.Error.WriteLine("usage: mono Host.exe in.png out.png [x,y,w,h]");
 				return 2;
 			}
-			// The host gives its plugins a neutral UI language: "fr", not "fr-FR".
-			CultureInfo language = CultureInfo.CurrentUICulture;
-			Thread.CurrentThread.CurrentUICulture = language.IsNeutralCulture ? language : language.Parent;
 			Effect effect = (Effect)Activator.CreateInstance(FindEffectType());
 			Console.WriteLine("Menu entry: " + effect.SubMenuName + " > " + effect.Name);
 			var attribute = (PluginSupportInfoAttribute)Attribute.GetCustomAttribute(effect.GetType(), typeof(PluginSupportInfoAttribute));

@@ -282,20 +282,23 @@ namespace LensFlare.Tests
 		}
 
 		[Fact]
-		public void UnderTheUiCultureFrTheDialogAndTheEffectNameAreFrench()
+		public void UnderAFrenchUiCultureTheDialogAndTheEffectNameAreFrench()
 		{
 			CultureInfo before = Thread.CurrentThread.CurrentUICulture;
-			Thread.CurrentThread.CurrentUICulture = new CultureInfo("fr");
 			try
 			{
-				var effect = new LensFlare();
-				using (EffectConfigDialog french = effect.CreateConfigDialog())
+				foreach (string culture in new[] { "fr", "fr-FR" })
 				{
-					Assert.Equal("Eclat lentille optique", effect.Name);
-					Assert.Equal("Eclat lentille optique", french.Text);
-					Assert.Equal("Annuler", french.Controls.Find("buttonCancel", true)[0].Text);
-					Assert.Equal("Facteur distance", french.Controls.Find("lblDIST", true)[0].Text);
-					Assert.Equal("Niv.gris", french.Controls.Find("label7", true)[0].Text);
+					Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
+					var effect = new LensFlare();
+					using (EffectConfigDialog french = effect.CreateConfigDialog())
+					{
+						Assert.Equal("Eclat lentille optique", effect.Name);
+						Assert.Equal("Eclat lentille optique", french.Text);
+						Assert.Equal("Annuler", french.Controls.Find("buttonCancel", true)[0].Text);
+						Assert.Equal("Facteur distance", french.Controls.Find("lblDIST", true)[0].Text);
+						Assert.Equal("Niv.gris", french.Controls.Find("label7", true)[0].Text);
+					}
 				}
 			}
 			finally
