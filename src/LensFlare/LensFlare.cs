@@ -281,9 +281,12 @@ namespace LensFlare
 
             if (tBlurAmnt > 0)
             {
-                // The source and destination are the same surface, so later pixels sample columns
+                // The blur reads a copy, so every pixel samples the image as drawn, not pixels
                 // that have already been blurred.
-                RenderBlur(dstArgs.Surface, dstArgs.Surface);
+                using (Surface unblurred = dstArgs.Surface.Clone())
+                {
+                    RenderBlur(dstArgs.Surface, unblurred);
+                }
             }
             // All drawing happens here, once per run, and Render is left empty; it relies on
             // OnSetRenderInfo receiving the full destination surface.

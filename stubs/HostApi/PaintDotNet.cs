@@ -82,6 +82,14 @@ namespace PaintDotNet
 			return new Bitmap(Width, Height, Width * 4, PixelFormat.Format32bppPArgb, handle.AddrOfPinnedObject());
 		}
 
+		/// <summary>A copy of the pixels in memory of its own.</summary>
+		public Surface Clone()
+		{
+			Surface copy = new Surface(Width, Height);
+			Array.Copy(pixels, copy.pixels, pixels.Length);
+			return copy;
+		}
+
 		public void Dispose()
 		{
 			if (handle.IsAllocated) { handle.Free(); }

@@ -74,8 +74,7 @@ namespace LensFlare.Tests
 		public void DefaultsDrawTheFlareAlongTheAxisThroughTheBrightestPixel()
 		{
 			// Centre (200, 200), brightest pixel (260, 170): the defaults put elements from c + v to
-			// c - v, the largest reaching 186 pixels from c + 0.9 v. The blur works in place, so it
-			// carries rounding down the image below the elements: the top corners are left as they were.
+			// c - v, the largest reaching 186 pixels from c + 0.9 v: the top corners are left as they were.
 			Surface src = Image(400, 400, (260, 170, Pixel(255, 255, 255)));
 			Surface dst = Render(DialogToken(), src);
 
