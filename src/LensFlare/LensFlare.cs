@@ -388,9 +388,10 @@ namespace LensFlare
                     // so that one bad spoke does not stop the render.
                     try
                     {
-                        LinearGradientBrush gppab8 = new LinearGradientBrush(PointE2, PointI1, c1, cb);
-
-                        g.FillPolygon(gppab8, Points3);
+                        using (LinearGradientBrush gppab8 = new LinearGradientBrush(PointE2, PointI1, c1, cb))
+                        {
+                            g.FillPolygon(gppab8, Points3);
+                        }
                     }
                     catch
                     {
@@ -403,8 +404,10 @@ namespace LensFlare
                 if ((radiusiw == 0) && (tegf > 2))
                 {
                     float rey = tegf * 2;
-                    SolidBrush nf = new SolidBrush(c1);
-                    g.FillEllipse(nf, fdistance - rey / 2f, fdistancey - rey / 2f, rey, rey);
+                    using (SolidBrush nf = new SolidBrush(c1))
+                    {
+                        g.FillEllipse(nf, fdistance - rey / 2f, fdistancey - rey / 2f, rey, rey);
+                    }
 
 
                 }
@@ -482,9 +485,11 @@ namespace LensFlare
 					if (IsCancelRequested) { return; }
 
                     gv = Int32Util.ClampToByte((int)(lum * ciFR));
+                    g1.Dispose();
                     g1 = new SolidBrush(Color.FromArgb(255, gv, gv, gv));
                     Pen p = new Pen(g1, rwww);
                     g.DrawEllipse(p, xdwy, ydwy, 2 * ringrad, 2 * ringrad);
+                    p.Dispose();
 
                     // Change Base
                     lum = lum + intensity;
@@ -495,11 +500,12 @@ namespace LensFlare
                 }
 
                 // The centre dot uses the last ring's brush, so its grey matches the innermost
-                // ring.
-                if (radiusiw == 0)    //NO discarded ring
+                // ring. With no rings the width is infinite and there is no dot.
+                if ((radiusiw == 0) && (verticies > 0))    //NO discarded ring
                 {
                     g.FillEllipse(g1, fdistance - ringwidth / 2f, fdistancey - ringwidth / 2f, ringwidth, ringwidth);
                 }
+                g1.Dispose();
 
             }
         }
@@ -557,6 +563,7 @@ namespace LensFlare
 					if (IsCancelRequested) { return; }
 
                     gv = Int32Util.ClampToByte((int)(lum * ciFR));
+                    g1.Dispose();
                     g1 = new SolidBrush(Color.FromArgb(255, gv, gv, gv));
                     Pen p = new Pen(g1, rwww);
 
@@ -572,6 +579,7 @@ namespace LensFlare
 
                     PointF[] points = { Livex, Liveu, Liveo, Livei, Livee, Livea };
                     g.DrawPolygon(p, points);
+                    p.Dispose();
 
                     // Change Base
                     lum = lum + intensity;
@@ -581,11 +589,12 @@ namespace LensFlare
 
                 }
 
-                if (radiusiw == 0)    //NO discarded ring
+                if ((radiusiw == 0) && (verticies > 0))    //NO discarded ring
                 {
 
                     g.FillEllipse(g1, fdistance - ringwidth / 2, fdistancey - ringwidth / 2, ringwidth, ringwidth);
                 }
+                g1.Dispose();
 
             }
         }
