@@ -632,29 +632,29 @@ namespace LensFlare
 
             // Stack buffers hold one column total per kernel tap; wantVertChunks equals
             // 2*amount+1, so a very large blur amount makes a large stack allocation.
-            long* bSums = stackalloc long[wantVertChunks];
-            long* gSums = stackalloc long[wantVertChunks];
-            long* rSums = stackalloc long[wantVertChunks];
-            long* sums = stackalloc long[wantVertChunks];
-            long* asums = stackalloc long[wantVertChunks];
-            long* wsums = stackalloc long[wantVertChunks];
+            long* weightSums = stackalloc long[wantVertChunks];
+            long* alphaWeightSums = stackalloc long[wantVertChunks];
+            long* alphaSums = stackalloc long[wantVertChunks];
+            long* blueSums = stackalloc long[wantVertChunks];
+            long* greenSums = stackalloc long[wantVertChunks];
+            long* redSums = stackalloc long[wantVertChunks];
 
             if ((selection.Height < 1) || (selection.Width < 1)) { return; }
             for (int y = selection.Top; y < selection.Bottom; ++y)
             {
-                long afSum;
-                long prSum;
-                long pgSum;
-                long pbSum;
-                long pasum;
-                long pwsum;
+                long weightSum;
+                long alphaWeightSum;
+                long alphaSum;
+                long blueSum;
+                long greenSum;
+                long redSum;
 
-                afSum = 0;
-                pbSum = 0;
-                prSum = 0;
-                pgSum = 0;
-                pasum = 0;
-                pwsum = 0;
+                weightSum = 0;
+                blueSum = 0;
+                alphaWeightSum = 0;
+                alphaSum = 0;
+                greenSum = 0;
+                redSum = 0;
 
                 rowCount = wantVertChunks;
 
@@ -667,12 +667,12 @@ namespace LensFlare
                     // columns to each side; columns outside the image are left at zero.
                     int px = selection.Left - amount + i;
 
-                    bSums[i] = 0;
-                    gSums[i] = 0;
-                    rSums[i] = 0;
-                    sums[i] = 0;
-                    asums[i] = 0;
-                    wsums[i] = 0;
+                    weightSums[i] = 0;
+                    alphaWeightSums[i] = 0;
+                    alphaSums[i] = 0;
+                    blueSums[i] = 0;
+                    greenSums[i] = 0;
+                    redSums[i] = 0;
 
                     if (px >= 0 && px < src.Width)
                     {
@@ -684,53 +684,51 @@ namespace LensFlare
                             {
                                 ColorBgra *p =
                                     src.GetPointAddress(px, py);
-                                                                       int weight = weights[j];
+                                int weight = weights[j];
 
-                                bSums[i] += weight;
+                                weightSums[i] += weight;
                                 // Weight becomes weight*(A + A>>7), so alpha 255 counts as 256 and
                                 // the following >>8 leaves the weight unchanged for opaque pixels.
                                 // Example: weight 48 at A=255 gives 48*256 = 12288, then 48 after
                                 // the shift.
                                 weight *= p->A + (p->A >> 7);
-                                gSums[i] += weight;
+                                alphaWeightSums[i] += weight;
                                 weight >>= 8;
-                                rSums[i] += weight * p->A;
-                                sums[i] += weight * p->B;
-                                asums[i] += weight * p->G;
-                                wsums[i] += weight * p->R;
+                                alphaSums[i] += weight * p->A;
+                                blueSums[i] += weight * p->B;
+                                greenSums[i] += weight * p->G;
+                                redSums[i] += weight * p->R;
                             }
                         }
 
                         int colorSubTotalWeight = weights[i];
 
-                        afSum += colorSubTotalWeight * bSums[i];
-                        prSum += colorSubTotalWeight * gSums[i];
-                        pgSum += colorSubTotalWeight * rSums[i];
-                        pbSum += colorSubTotalWeight * sums[i];
-                        pasum += colorSubTotalWeight * asums[i];
-                        pwsum += colorSubTotalWeight * wsums[i];
+                        weightSum += colorSubTotalWeight * weightSums[i];
+                        alphaWeightSum += colorSubTotalWeight * alphaWeightSums[i];
+                        alphaSum += colorSubTotalWeight * alphaSums[i];
+                        blueSum += colorSubTotalWeight * blueSums[i];
+                        greenSum += colorSubTotalWeight * greenSums[i];
+                        redSum += colorSubTotalWeight * redSums[i];
                     }
                 }
 
                 // The alpha-weighted total was scaled by 256; shifting back keeps it in the same
                 // units as the colour totals it divides.
-                prSum >>= 8;
+                alphaWeightSum >>= 8;
 
                 // Zero totals occur when every sample is out of bounds or fully transparent;
                 // writing 0 avoids a division by zero.
-                if (afSum == 0 || prSum == 0)
+                if (weightSum == 0 || alphaWeightSum == 0)
                 {
                     pDst->Bgra = 0;
                 }
                 else
                 {
-                    int preAlpha = (int)(pgSum / afSum);
-                    int r = (int)(pbSum / prSum);
-                    int g = (int)(pasum / prSum);
-                    int b = (int)(pwsum / prSum);
-                    // BgraToUInt32 takes (b, g, r, a), and the names r, g, b here hold the B, G
-                    // and R averages in that order, so channels stay in place.
-                    pDst->Bgra = ColorBgra.BgraToUInt32(r, g, b, preAlpha);
+                    int preAlpha = (int)(alphaSum / weightSum);
+                    int b = (int)(blueSum / alphaWeightSum);
+                    int g = (int)(greenSum / alphaWeightSum);
+                    int r = (int)(redSum / alphaWeightSum);
+                    pDst->Bgra = ColorBgra.BgraToUInt32(b, g, r, preAlpha);
                 }
 
                 ++pDst;
@@ -742,32 +740,32 @@ namespace LensFlare
                         int j;
                         for (i = 0; i < rowCount - vertChunks; ++i)
                         {
-                            bSums[i] =
-                                bSums[i + vertChunks];
+                            weightSums[i] =
+                                weightSums[i + vertChunks];
 
-                            gSums[i] =
-                                gSums[i + vertChunks];
+                            alphaWeightSums[i] =
+                                alphaWeightSums[i + vertChunks];
 
-                            rSums[i] =
-                                rSums[i + vertChunks];
+                            alphaSums[i] =
+                                alphaSums[i + vertChunks];
 
-                            sums[i] =
-                                sums[i + vertChunks];
+                            blueSums[i] =
+                                blueSums[i + vertChunks];
 
-                            asums[i] =
-                                asums[i + vertChunks];
+                            greenSums[i] =
+                                greenSums[i + vertChunks];
 
-                            wsums[i] =
-                                wsums[i + vertChunks];
+                            redSums[i] =
+                                redSums[i + vertChunks];
 
                         }
 
-                        afSum = 0;
-                        pbSum = 0;
-                        prSum = 0;
-                        pgSum = 0;
-                        pasum = 0;
-                        pwsum = 0;
+                        weightSum = 0;
+                        blueSum = 0;
+                        alphaWeightSum = 0;
+                        alphaSum = 0;
+                        greenSum = 0;
+                        redSum = 0;
 
 
                         // Only the shifted columns go into the totals here; the refreshed column
@@ -777,22 +775,22 @@ namespace LensFlare
                         {
                             long colorSubTotalWeight = weights[i];
 
-                            afSum += colorSubTotalWeight * bSums[i];
-                            prSum += colorSubTotalWeight * gSums[i];
-                            pgSum += colorSubTotalWeight * rSums[i];
-                            pbSum += colorSubTotalWeight * sums[i];
-                            pasum += colorSubTotalWeight * asums[i];
-                            pwsum += colorSubTotalWeight * wsums[i];
+                            weightSum += colorSubTotalWeight * weightSums[i];
+                            alphaWeightSum += colorSubTotalWeight * alphaWeightSums[i];
+                            alphaSum += colorSubTotalWeight * alphaSums[i];
+                            blueSum += colorSubTotalWeight * blueSums[i];
+                            greenSum += colorSubTotalWeight * greenSums[i];
+                            redSum += colorSubTotalWeight * redSums[i];
                         }
 
                         for (i = rowCount - vertChunks; i < rowCount; ++i)
                         {
-                            bSums[i] = 0;
-                            gSums[i] = 0;
-                            rSums[i] = 0;
-                            sums[i] = 0;
-                            asums[i] = 0;
-                            wsums[i] = 0;
+                            weightSums[i] = 0;
+                            alphaWeightSums[i] = 0;
+                            alphaSums[i] = 0;
+                            blueSums[i] = 0;
+                            greenSums[i] = 0;
+                            redSums[i] = 0;
 
                             int px = x + i - amount;
 
@@ -807,15 +805,15 @@ namespace LensFlare
                                         ColorBgra *p =
                                             src.GetPointAddress(px, py);
 
-                                        int weight = weights[j];
-                                        bSums[i] += weight;
+                                int weight = weights[j];
+                                        weightSums[i] += weight;
                                         weight *= p->A + (p->A >> 7);
-                                        gSums[i] += weight;
+                                        alphaWeightSums[i] += weight;
                                         weight >>= 8;
-                                        rSums[i] += weight * (long)p->A;
-                                        sums[i] += weight * (long)p->B;
-                                        asums[i] += weight * (long)p->G;
-                                        wsums[i] += weight * (long)p->R;
+                                        alphaSums[i] += weight * (long)p->A;
+                                        blueSums[i] += weight * (long)p->B;
+                                        greenSums[i] += weight * (long)p->G;
+                                        redSums[i] += weight * (long)p->R;
 
                                     }
                                 }
@@ -823,30 +821,30 @@ namespace LensFlare
                                 {
                                     long colorSubTotalWeight = weights[i];
 
-                                    afSum += colorSubTotalWeight * bSums[i];
-                                    prSum += colorSubTotalWeight * gSums[i];
-                                    pgSum += colorSubTotalWeight * rSums[i];
-                                    pbSum += colorSubTotalWeight * sums[i];
-                                    pasum += colorSubTotalWeight * asums[i];
-                                    pwsum += colorSubTotalWeight * wsums[i];
+                                    weightSum += colorSubTotalWeight * weightSums[i];
+                                    alphaWeightSum += colorSubTotalWeight * alphaWeightSums[i];
+                                    alphaSum += colorSubTotalWeight * alphaSums[i];
+                                    blueSum += colorSubTotalWeight * blueSums[i];
+                                    greenSum += colorSubTotalWeight * greenSums[i];
+                                    redSum += colorSubTotalWeight * redSums[i];
                                 }
                             }
                         }
 
-                        prSum >>= 8;
+                        alphaWeightSum >>= 8;
                     }
 
-                    if (afSum == 0 || prSum == 0)
+                    if (weightSum == 0 || alphaWeightSum == 0)
                     {
                         pDst->Bgra = 0;
                     }
                     else
                     {
-                        int preAlpha = (int)(pgSum / afSum);
-                        int r = (int)(pbSum / prSum);
-                        int g = (int)(pasum / prSum);
-                        int b = (int)(pwsum / prSum);
-                        pDst->Bgra = ColorBgra.BgraToUInt32(r, g, b, preAlpha);
+                        int preAlpha = (int)(alphaSum / weightSum);
+                        int b = (int)(blueSum / alphaWeightSum);
+                        int g = (int)(greenSum / alphaWeightSum);
+                        int r = (int)(redSum / alphaWeightSum);
+                        pDst->Bgra = ColorBgra.BgraToUInt32(b, g, r, preAlpha);
                     }
 
                     ++pDst;
