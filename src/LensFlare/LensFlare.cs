@@ -300,17 +300,17 @@ namespace LensFlare
 
         #region Fla_Ke_Render
 
-        private void DrawFlaKe(Surface dst, int distance, int radiusInt, int radiusExt, int InvertIntensity, int ColorVal, int verticies)
+        private void DrawFlaKe(Surface dst, int distance, int radiusInt, int radiusExt, int InvertIntensity, int ColorVal, int spokeCount)
         {
 
-            // verticies must be positive. At zero the step becomes infinity and the loop draws a
+            // spokeCount must be positive. At zero the step becomes infinity and the loop draws a
             // single spoke, and negative values never end the loop.
-            float angle = (float)(2 * Math.PI / verticies);
+            float angle = (float)(2 * Math.PI / spokeCount);
 
             // Position is centre + (distance%)*(global distance%)*vector. Example: distance 50,
             // tDistance 200, vx 40 gives cx + 0.5*40*2 = cx + 40.
-            float fdistance = (float)(cx + (distance / 100f) * vx * tDistance / 100f);
-            float fdistancey = (float)(cy + (distance / 100f) * vy * tDistance / 100f);
+            float elementX = (float)(cx + (distance / 100f) * vx * tDistance / 100f);
+            float elementY = (float)(cy + (distance / 100f) * vy * tDistance / 100f);
             float radiusew = (float)(radiusExt * tRadiusFx / 100f);
             float radiusiw = (float)(radiusInt * tRadiusFx / 100f);
 
@@ -331,14 +331,14 @@ namespace LensFlare
             float r2 = radiusiw - 2;
 
             //Solid color
-            byte valpkf = Int32Util.ClampToByte((int)(ColorVal * ciFK));
-            ColorBgra cb = (ColorBgra)Color.FromArgb(255, 0, 0, 0);
-            ColorBgra c1 = (ColorBgra)Color.FromArgb(255, valpkf, valpkf, valpkf);
+            byte grey = Int32Util.ClampToByte((int)(ColorVal * ciFK));
+            ColorBgra outerColor = (ColorBgra)Color.FromArgb(255, 0, 0, 0);
+            ColorBgra innerColor = (ColorBgra)Color.FromArgb(255, grey, grey, grey);
             if (InvertIntensity > 0)
             {
-                ColorBgra swap = cb;
-                cb = c1;
-                c1 = swap;
+                ColorBgra swap = outerColor;
+                outerColor = innerColor;
+                innerColor = swap;
             }
 
 
@@ -347,50 +347,50 @@ namespace LensFlare
                 Graphics g = ra.Graphics;
                 g.SmoothingMode = SmoothingMode.AntiAlias;
 
-                float tegf = tKWidth / 5.0f;
+                float halfWidth = tKWidth / 5.0f;
                 // Float accumulation of theta can add or drop a final spoke at 2π.
                 for (float theta = 0; theta < 2 * Math.PI; theta += angle)
                 {
                     if (IsCancelRequested) { return; }
 
-                    double sint = Math.Cos(theta);
-                    double sout = Math.Sin(theta);
+                    double cosTheta = Math.Cos(theta);
+                    double sinTheta = Math.Sin(theta);
 
                     // Each spoke is a quad of half-width tKWidth/5, offset perpendicular to the
                     // radius.
-                    double res2 = (tegf * sout);
-                    double res1 = (tegf * sint);
+                    double sideX = (halfWidth * sinTheta);
+                    double sideY = (halfWidth * cosTheta);
 
-                    float x1 = (float)(r1 * sint + fdistance);
-                    float y1 = (float)(r1 * sout + fdistancey);
-                    float x2 = (float)(r2 * sint + fdistance);
-                    float y2 = (float)(r2 * sout + fdistancey);
-                    float x3 = (float)(radiusew * sint - res2 + fdistance);
-                    float y3 = (float)(radiusew * sout + res1 + fdistancey);
-                    float x4 = (float)(radiusew * sint + res2 + fdistance);
-                    float y4 = (float)(radiusew * sout - res1 + fdistancey);
-                    float x5 = (float)(radiusiw * sint - res2 + fdistance);
-                    float y5 = (float)(radiusiw * sout + res1 + fdistancey);
-                    float x6 = (float)(radiusiw * sint + res2 + fdistance);
-                    float y6 = (float)(radiusiw * sout - res1 + fdistancey);
+                    float x1 = (float)(r1 * cosTheta + elementX);
+                    float y1 = (float)(r1 * sinTheta + elementY);
+                    float x2 = (float)(r2 * cosTheta + elementX);
+                    float y2 = (float)(r2 * sinTheta + elementY);
+                    float x3 = (float)(radiusew * cosTheta - sideX + elementX);
+                    float y3 = (float)(radiusew * sinTheta + sideY + elementY);
+                    float x4 = (float)(radiusew * cosTheta + sideX + elementX);
+                    float y4 = (float)(radiusew * sinTheta - sideY + elementY);
+                    float x5 = (float)(radiusiw * cosTheta - sideX + elementX);
+                    float y5 = (float)(radiusiw * sinTheta + sideY + elementY);
+                    float x6 = (float)(radiusiw * cosTheta + sideX + elementX);
+                    float y6 = (float)(radiusiw * sinTheta - sideY + elementY);
 
 
-                    PointF PointE2 = new PointF((float)x2 + 0.5f, (float)y2);
-                    PointF PointI1 = new PointF((float)x1, (float)y1 + 0.5f);
+                    PointF gradientStart = new PointF((float)x2 + 0.5f, (float)y2);
+                    PointF gradientEnd = new PointF((float)x1, (float)y1 + 0.5f);
 
-                    PointF PointF3 = new PointF((float)x3, (float)y3);
-                    PointF PointE3 = new PointF((float)x5, (float)y5);
-                    PointF PointI3 = new PointF((float)x4, (float)y4);
-                    PointF PointR3 = new PointF((float)x6, (float)y6);
-                    PointF[] Points3 = { PointE3, PointR3, PointI3, PointF3 };
+                    PointF outerLeft = new PointF((float)x3, (float)y3);
+                    PointF innerLeft = new PointF((float)x5, (float)y5);
+                    PointF outerRight = new PointF((float)x4, (float)y4);
+                    PointF innerRight = new PointF((float)x6, (float)y6);
+                    PointF[] spoke = { innerLeft, innerRight, outerRight, outerLeft };
 
                     // A failing brush, such as one with identical gradient endpoints, is ignored
                     // so that one bad spoke does not stop the render.
                     try
                     {
-                        using (LinearGradientBrush gppab8 = new LinearGradientBrush(PointE2, PointI1, c1, cb))
+                        using (LinearGradientBrush gradient = new LinearGradientBrush(gradientStart, gradientEnd, innerColor, outerColor))
                         {
-                            g.FillPolygon(gppab8, Points3);
+                            g.FillPolygon(gradient, spoke);
                         }
                     }
                     catch
@@ -399,14 +399,14 @@ namespace LensFlare
 
                 }
 
-                // With no inner radius, a disc of diameter 2*tegf covers the hub where the spokes
-                // meet.
-                if ((radiusiw == 0) && (tegf > 2))
+                // With no inner radius, a disc of diameter 2*halfWidth covers the hub where the
+                // spokes meet.
+                if ((radiusiw == 0) && (halfWidth > 2))
                 {
-                    float rey = tegf * 2;
-                    using (SolidBrush nf = new SolidBrush(c1))
+                    float hubDiameter = halfWidth * 2;
+                    using (SolidBrush hubBrush = new SolidBrush(innerColor))
                     {
-                        g.FillEllipse(nf, fdistance - rey / 2f, fdistancey - rey / 2f, rey, rey);
+                        g.FillEllipse(hubBrush, elementX - hubDiameter / 2f, elementY - hubDiameter / 2f, hubDiameter, hubDiameter);
                     }
 
 
@@ -423,13 +423,13 @@ namespace LensFlare
 
         #region Fla_Re_Render
 
-        private void DrawFlaRe(Surface dst, int distance, int radiusInt, int radiusExt, int InvertIntensity, int ColorVal, int verticies)
+        private void DrawFlaRe(Surface dst, int distance, int radiusInt, int radiusExt, int InvertIntensity, int ColorVal, int ringCount)
         {
 
 
-            int xdwy, ydwy;
-            float fdistance = (float)(cx + (distance / 100f) * vx * tDistance / 100f);
-            float fdistancey = (float)(cy + (distance / 100f) * vy * tDistance / 100f);
+            int left, top;
+            float elementX = (float)(cx + (distance / 100f) * vx * tDistance / 100f);
+            float elementY = (float)(cy + (distance / 100f) * vy * tDistance / 100f);
             float radiusew = (float)radiusExt * (float)tRadiusFx / 100.0f;
             float radiusiw = (float)radiusInt * (float)tRadiusFx / 100.0f;
 
@@ -453,8 +453,8 @@ namespace LensFlare
 
             // Grey rises linearly from ColorVal/n on the outer ring to ColorVal on the inner ring.
             // Inverted, it starts at ColorVal and falls. Example: ColorVal 200 with 4 rings gives
-            // 50, 100, 150, 200. A verticies of 0 draws nothing.
-            float intensity = (float)ColorVal / (float)verticies;
+            // 50, 100, 150, 200. A ringCount of 0 draws nothing.
+            float intensity = (float)ColorVal / (float)ringCount;
             float lum = intensity;
 
             if (InvertIntensity > 0)
@@ -465,31 +465,31 @@ namespace LensFlare
                 Graphics g = ra.Graphics;
                 g.SmoothingMode = SmoothingMode.AntiAlias;
 
-                byte gv = 0;
-                SolidBrush g1 = new SolidBrush(Color.FromArgb(255, gv, gv, gv));
+                byte grey = 0;
+                SolidBrush brush = new SolidBrush(Color.FromArgb(255, grey, grey, grey));
 
-                float ringwidth = (radiusew - radiusiw) / (float)verticies;
+                float ringwidth = (radiusew - radiusiw) / (float)ringCount;
                 // The pen width adds the user's extra width to the band width, so adjacent rings
                 // overlap when tRWidth > 0.
-                int rwww = (int)(ringwidth) + tRWidth;
+                int penWidth = (int)(ringwidth) + tRWidth;
 
                 // Set base
                 float ringrad = radiusew - ringwidth / 2.0f + 1;
 
 
-                for (int ir = 0; ir < verticies; ir++)
+                for (int ir = 0; ir < ringCount; ir++)
                 {
-                    xdwy = (int)(fdistance - (ringrad));
-                    ydwy = (int)(fdistancey - (ringrad));
+                    left = (int)(elementX - (ringrad));
+                    top = (int)(elementY - (ringrad));
 
 					if (IsCancelRequested) { return; }
 
-                    gv = Int32Util.ClampToByte((int)(lum * ciFR));
-                    g1.Dispose();
-                    g1 = new SolidBrush(Color.FromArgb(255, gv, gv, gv));
-                    Pen p = new Pen(g1, rwww);
-                    g.DrawEllipse(p, xdwy, ydwy, 2 * ringrad, 2 * ringrad);
-                    p.Dispose();
+                    grey = Int32Util.ClampToByte((int)(lum * ciFR));
+                    brush.Dispose();
+                    brush = new SolidBrush(Color.FromArgb(255, grey, grey, grey));
+                    Pen pen = new Pen(brush, penWidth);
+                    g.DrawEllipse(pen, left, top, 2 * ringrad, 2 * ringrad);
+                    pen.Dispose();
 
                     // Change Base
                     lum = lum + intensity;
@@ -501,11 +501,11 @@ namespace LensFlare
 
                 // The centre dot uses the last ring's brush, so its grey matches the innermost
                 // ring. With no rings the width is infinite and there is no dot.
-                if ((radiusiw == 0) && (verticies > 0))    //NO discarded ring
+                if ((radiusiw == 0) && (ringCount > 0))    //NO discarded ring
                 {
-                    g.FillEllipse(g1, fdistance - ringwidth / 2f, fdistancey - ringwidth / 2f, ringwidth, ringwidth);
+                    g.FillEllipse(brush, elementX - ringwidth / 2f, elementY - ringwidth / 2f, ringwidth, ringwidth);
                 }
-                g1.Dispose();
+                brush.Dispose();
 
             }
         }
@@ -513,11 +513,11 @@ namespace LensFlare
 
         #region Fla_Hx_Render
 
-        private void DrawFHexa(Surface dst, int distance, int radiusInt, int radiusExt, int InvertIntensity, int ColorVal, int verticies)
+        private void DrawFHexa(Surface dst, int distance, int radiusInt, int radiusExt, int InvertIntensity, int ColorVal, int ringCount)
         {
 
-            float fdistance = (float)(cx + (distance / 100f) * vx * tDistance / 100f);
-            float fdistancey = (float)(cy + (distance / 100f) * vy * tDistance / 100f);
+            float elementX = (float)(cx + (distance / 100f) * vx * tDistance / 100f);
+            float elementY = (float)(cy + (distance / 100f) * vy * tDistance / 100f);
             float radiusew = (float)radiusExt * (float)tRadiusFx / 100.0f;
             float radiusiw = (float)radiusInt * (float)tRadiusFx / 100.0f;
 
@@ -537,7 +537,7 @@ namespace LensFlare
                 radiusiw = radiusew - 1f;
             }
 
-            float intensity = (float)ColorVal / (float)verticies;
+            float intensity = (float)ColorVal / (float)ringCount;
             float lum = intensity;
 
             if (InvertIntensity > 0)
@@ -548,38 +548,38 @@ namespace LensFlare
                 Graphics g = ra.Graphics;
                 g.SmoothingMode = SmoothingMode.AntiAlias;
 
-                byte gv = 0;
-                SolidBrush g1 = new SolidBrush(Color.FromArgb(255, gv, gv, gv));
+                byte grey = 0;
+                SolidBrush brush = new SolidBrush(Color.FromArgb(255, grey, grey, grey));
 
-                float ringwidth = (radiusew - radiusiw) / (float)verticies;
-                int rwww = (int)(ringwidth) + tRWidth;
+                float ringwidth = (radiusew - radiusiw) / (float)ringCount;
+                int penWidth = (int)(ringwidth) + tRWidth;
 
                 // Set base
                 float ringrad = radiusew - ringwidth / 2 + 1;
 
 
-                for (int ir = 0; ir < verticies; ir++)
+                for (int ir = 0; ir < ringCount; ir++)
                 {
 					if (IsCancelRequested) { return; }
 
-                    gv = Int32Util.ClampToByte((int)(lum * ciFR));
-                    g1.Dispose();
-                    g1 = new SolidBrush(Color.FromArgb(255, gv, gv, gv));
-                    Pen p = new Pen(g1, rwww);
+                    grey = Int32Util.ClampToByte((int)(lum * ciFR));
+                    brush.Dispose();
+                    brush = new SolidBrush(Color.FromArgb(255, grey, grey, grey));
+                    Pen pen = new Pen(brush, penWidth);
 
 
                     // Hexagon vertices at 60° steps; 0.866… is sin 60°, and the first vertex lies
                     // on the +x axis.
-                    PointF Livex = new PointF(fdistance + ringrad * 1.0F, fdistancey + ringrad * 0F);
-                    PointF Liveu = new PointF(fdistance + ringrad * 0.5F, fdistancey + ringrad * 0.86602540378f);
-                    PointF Liveo = new PointF(fdistance + ringrad * -0.5F, fdistancey + ringrad * 0.86602540378f);
-                    PointF Livei = new PointF(fdistance + ringrad * -1.0F, fdistancey + ringrad * 0.0f);
-                    PointF Livee = new PointF(fdistance + ringrad * -0.5f, fdistancey + ringrad * -0.86602540378f);
-                    PointF Livea = new PointF(fdistance + ringrad * 0.5f, fdistancey + ringrad * -0.86602540378f);
+                    PointF vertex0 = new PointF(elementX + ringrad * 1.0F, elementY + ringrad * 0F);
+                    PointF vertex1 = new PointF(elementX + ringrad * 0.5F, elementY + ringrad * 0.86602540378f);
+                    PointF vertex2 = new PointF(elementX + ringrad * -0.5F, elementY + ringrad * 0.86602540378f);
+                    PointF vertex3 = new PointF(elementX + ringrad * -1.0F, elementY + ringrad * 0.0f);
+                    PointF vertex4 = new PointF(elementX + ringrad * -0.5f, elementY + ringrad * -0.86602540378f);
+                    PointF vertex5 = new PointF(elementX + ringrad * 0.5f, elementY + ringrad * -0.86602540378f);
 
-                    PointF[] points = { Livex, Liveu, Liveo, Livei, Livee, Livea };
-                    g.DrawPolygon(p, points);
-                    p.Dispose();
+                    PointF[] hexagon = { vertex0, vertex1, vertex2, vertex3, vertex4, vertex5 };
+                    g.DrawPolygon(pen, hexagon);
+                    pen.Dispose();
 
                     // Change Base
                     lum = lum + intensity;
@@ -589,12 +589,12 @@ namespace LensFlare
 
                 }
 
-                if ((radiusiw == 0) && (verticies > 0))    //NO discarded ring
+                if ((radiusiw == 0) && (ringCount > 0))    //NO discarded ring
                 {
 
-                    g.FillEllipse(g1, fdistance - ringwidth / 2, fdistancey - ringwidth / 2, ringwidth, ringwidth);
+                    g.FillEllipse(brush, elementX - ringwidth / 2, elementY - ringwidth / 2, ringwidth, ringwidth);
                 }
-                g1.Dispose();
+                brush.Dispose();
 
             }
         }
