@@ -16,8 +16,8 @@ namespace LensFlare
         float vy;
         float cx;
         float cy;
-        float ciFR; //Circle Float Red color
-        float ciFK; //Circle Float Black color
+        float ciFR; // Ring intensity factor, 0..1
+        float ciFK; // Spoke intensity factor, 0..1
         private static readonly string CICC = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName; // Current UI culture, could be:	fr, ru	
 
         public static string StaticName
@@ -216,7 +216,7 @@ namespace LensFlare
             //Findmax
             Rectangle selection = EnvironmentParameters.GetSelection(srcArgs.Bounds).GetBoundsInt();
 
-            int MaxRad = 0;
+            int maxIntensity = 0;
             // The whole selection is copied to the destination first, because the flares are drawn
             // over it with GDI+ and not pixel by pixel.
             for (int ym = selection.Top; ym < selection.Bottom; ++ym)
@@ -225,20 +225,20 @@ namespace LensFlare
                 for (int xm = selection.Left; xm < selection.Right; ++xm)
                 {
                     // for backgournd + files effect only, Copy on surfaces
-                    ColorBgra pixels = srcArgs.Surface[xm, ym];
-                    dstArgs.Surface[xm, ym] = pixels;
+                    ColorBgra pixel = srcArgs.Surface[xm, ym];
+                    dstArgs.Surface[xm, ym] = pixel;
 
                     // The brightest pixel is the one with the largest B+G+R sum (0..765). It must
                     // be more than half opaque, and only a strictly greater sum wins, so among
                     // equal sums the first one in scan order is kept.
-                    int intensity = pixels.B + pixels.G + pixels.R;
+                    int intensity = pixel.B + pixel.G + pixel.R;
                     // If no pixel qualifies, LightLoc stays where it was (Point.Empty at first),
                     // so the flare axis runs from the centre towards that point.
-                    if ((intensity > MaxRad) && (pixels.A > 127))
+                    if ((intensity > maxIntensity) && (pixel.A > 127))
                     {
                         LightLoc.X = xm;
                         LightLoc.Y = ym;
-                        MaxRad = intensity;
+                        maxIntensity = intensity;
                     }
                 }
             }
