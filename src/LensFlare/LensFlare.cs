@@ -309,10 +309,10 @@ namespace LensFlare
 
             // Position is centre + (distance%)*(global distance%)*vector. Example: distance 50,
             // tDistance 200, vx 40 gives cx + 0.5*40*2 = cx + 40.
-            float elementX = (float)(cx + (distance / 100f) * vx * tDistance / 100f);
-            float elementY = (float)(cy + (distance / 100f) * vy * tDistance / 100f);
-            float radiusew = (float)(radiusExt * tRadiusFx / 100f);
-            float radiusiw = (float)(radiusInt * tRadiusFx / 100f);
+            float elementX = cx + (distance / 100f) * vx * tDistance / 100f;
+            float elementY = cy + (distance / 100f) * vy * tDistance / 100f;
+            float radiusew = radiusExt * tRadiusFx / 100f;
+            float radiusiw = radiusInt * tRadiusFx / 100f;
 
             //Protection : Check for null size in r2
             if (radiusew <= 0) { radiusew = 1.0F; }
@@ -375,13 +375,13 @@ namespace LensFlare
                     float y6 = (float)(radiusiw * sinTheta - sideY + elementY);
 
 
-                    PointF gradientStart = new PointF((float)x2 + 0.5f, (float)y2);
-                    PointF gradientEnd = new PointF((float)x1, (float)y1 + 0.5f);
+                    PointF gradientStart = new PointF(x2 + 0.5f, y2);
+                    PointF gradientEnd = new PointF(x1, y1 + 0.5f);
 
-                    PointF outerLeft = new PointF((float)x3, (float)y3);
-                    PointF innerLeft = new PointF((float)x5, (float)y5);
-                    PointF outerRight = new PointF((float)x4, (float)y4);
-                    PointF innerRight = new PointF((float)x6, (float)y6);
+                    PointF outerLeft = new PointF(x3, y3);
+                    PointF innerLeft = new PointF(x5, y5);
+                    PointF outerRight = new PointF(x4, y4);
+                    PointF innerRight = new PointF(x6, y6);
                     PointF[] spoke = { innerLeft, innerRight, outerRight, outerLeft };
 
                     // A failing brush, such as one with identical gradient endpoints, is ignored
@@ -428,10 +428,10 @@ namespace LensFlare
 
 
             int left, top;
-            float elementX = (float)(cx + (distance / 100f) * vx * tDistance / 100f);
-            float elementY = (float)(cy + (distance / 100f) * vy * tDistance / 100f);
-            float radiusew = (float)radiusExt * (float)tRadiusFx / 100.0f;
-            float radiusiw = (float)radiusInt * (float)tRadiusFx / 100.0f;
+            float elementX = cx + (distance / 100f) * vx * tDistance / 100f;
+            float elementY = cy + (distance / 100f) * vy * tDistance / 100f;
+            float radiusew = (float)radiusExt * tRadiusFx / 100.0f;
+            float radiusiw = (float)radiusInt * tRadiusFx / 100.0f;
 
             //Protection : Check for null size in r2
             if (radiusew <= 0) { radiusew = 1.0F; }
@@ -454,11 +454,11 @@ namespace LensFlare
             // Grey rises linearly from ColorVal/n on the outer ring to ColorVal on the inner ring.
             // Inverted, it starts at ColorVal and falls. Example: ColorVal 200 with 4 rings gives
             // 50, 100, 150, 200. A ringCount of 0 draws nothing.
-            float intensity = (float)ColorVal / (float)ringCount;
+            float intensity = (float)ColorVal / ringCount;
             float lum = intensity;
 
             if (InvertIntensity > 0)
-            { lum = (float)ColorVal; intensity = -intensity; }
+            { lum = ColorVal; intensity = -intensity; }
 
             using (RenderArgs ra = new RenderArgs(dst))
             {
@@ -468,7 +468,7 @@ namespace LensFlare
                 byte grey = 0;
                 SolidBrush brush = new SolidBrush(Color.FromArgb(255, grey, grey, grey));
 
-                float ringwidth = (radiusew - radiusiw) / (float)ringCount;
+                float ringwidth = (radiusew - radiusiw) / ringCount;
                 // The pen width adds the user's extra width to the band width, so adjacent rings
                 // overlap when tRWidth > 0.
                 int penWidth = (int)(ringwidth) + tRWidth;
@@ -516,10 +516,10 @@ namespace LensFlare
         private void DrawFHexa(Surface dst, int distance, int radiusInt, int radiusExt, int InvertIntensity, int ColorVal, int ringCount)
         {
 
-            float elementX = (float)(cx + (distance / 100f) * vx * tDistance / 100f);
-            float elementY = (float)(cy + (distance / 100f) * vy * tDistance / 100f);
-            float radiusew = (float)radiusExt * (float)tRadiusFx / 100.0f;
-            float radiusiw = (float)radiusInt * (float)tRadiusFx / 100.0f;
+            float elementX = cx + (distance / 100f) * vx * tDistance / 100f;
+            float elementY = cy + (distance / 100f) * vy * tDistance / 100f;
+            float radiusew = (float)radiusExt * tRadiusFx / 100.0f;
+            float radiusiw = (float)radiusInt * tRadiusFx / 100.0f;
 
             //Protection : Check for null size in r2
             if (radiusew <= 0) { radiusew = 1.0F; }
@@ -537,11 +537,11 @@ namespace LensFlare
                 radiusiw = radiusew - 1f;
             }
 
-            float intensity = (float)ColorVal / (float)ringCount;
+            float intensity = (float)ColorVal / ringCount;
             float lum = intensity;
 
             if (InvertIntensity > 0)
-            { lum = (float)ColorVal; intensity = -intensity; }
+            { lum = ColorVal; intensity = -intensity; }
 
             using (RenderArgs ra = new RenderArgs(dst))
             {
@@ -551,7 +551,7 @@ namespace LensFlare
                 byte grey = 0;
                 SolidBrush brush = new SolidBrush(Color.FromArgb(255, grey, grey, grey));
 
-                float ringwidth = (radiusew - radiusiw) / (float)ringCount;
+                float ringwidth = (radiusew - radiusiw) / ringCount;
                 int penWidth = (int)(ringwidth) + tRWidth;
 
                 // Set base
