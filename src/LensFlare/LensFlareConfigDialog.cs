@@ -414,131 +414,131 @@ namespace LensFlare
 		{
 			// The cast throws InvalidCastException if the host passes a token of another type.
 			// This method only works with LensFlareConfigToken.
-			LensFlareConfigToken effectToken2 = (LensFlareConfigToken)effectToken;
+			LensFlareConfigToken lfToken = (LensFlareConfigToken)effectToken;
 			// The implicit int-to-decimal conversion is exact. The only way this assignment can
 			// fail is a value outside the control's range.
-			this.nDIST.Value = effectToken2.distance;
-			this.nRADI.Value = effectToken2.radiusfx;
-			this.nKINT.Value = effectToken2.kintens;
-			this.nRINT.Value = effectToken2.rintens;
-			this.nKWDH.Value = effectToken2.kwidth;
-			this.nRWDH.Value = effectToken2.rwidth;
-			this.nBLUR.Value = effectToken2.bluramnt;
+			this.nDIST.Value = lfToken.distance;
+			this.nRADI.Value = lfToken.radiusfx;
+			this.nKINT.Value = lfToken.kintens;
+			this.nRINT.Value = lfToken.rintens;
+			this.nKWDH.Value = lfToken.kwidth;
+			this.nRWDH.Value = lfToken.rwidth;
+			this.nBLUR.Value = lfToken.bluramnt;
 
 			// Here the fields are copied one element at a time, the reverse grouping of
 			// InitTokenFromDialog. For plain assignments the order makes no difference, but every
 			// pair must still match by suffix.
-			this.nF00.Value = effectToken2.tbf00;
-			this.nD00.Value = effectToken2.tbd00;
-			this.nI00.Value = effectToken2.tbi00;
-			this.nE00.Value = effectToken2.tbe00;
-			this.nR00.Value = effectToken2.tbr00;
-			this.nA00.Value = effectToken2.tba00;
-			this.nC00.Value = effectToken2.tbc00;
+			this.nF00.Value = lfToken.tbf00;
+			this.nD00.Value = lfToken.tbd00;
+			this.nI00.Value = lfToken.tbi00;
+			this.nE00.Value = lfToken.tbe00;
+			this.nR00.Value = lfToken.tbr00;
+			this.nA00.Value = lfToken.tba00;
+			this.nC00.Value = lfToken.tbc00;
 
-			this.nF01.Value = effectToken2.tbf01;
-			this.nD01.Value = effectToken2.tbd01;
-			this.nI01.Value = effectToken2.tbi01;
-			this.nE01.Value = effectToken2.tbe01;
-			this.nR01.Value = effectToken2.tbr01;
-			this.nA01.Value = effectToken2.tba01;
-			this.nC01.Value = effectToken2.tbc01;
+			this.nF01.Value = lfToken.tbf01;
+			this.nD01.Value = lfToken.tbd01;
+			this.nI01.Value = lfToken.tbi01;
+			this.nE01.Value = lfToken.tbe01;
+			this.nR01.Value = lfToken.tbr01;
+			this.nA01.Value = lfToken.tba01;
+			this.nC01.Value = lfToken.tbc01;
 
-			this.nF02.Value = effectToken2.tbf02;
-			this.nD02.Value = effectToken2.tbd02;
-			this.nI02.Value = effectToken2.tbi02;
-			this.nE02.Value = effectToken2.tbe02;
-			this.nR02.Value = effectToken2.tbr02;
-			this.nA02.Value = effectToken2.tba02;
-			this.nC02.Value = effectToken2.tbc02;
+			this.nF02.Value = lfToken.tbf02;
+			this.nD02.Value = lfToken.tbd02;
+			this.nI02.Value = lfToken.tbi02;
+			this.nE02.Value = lfToken.tbe02;
+			this.nR02.Value = lfToken.tbr02;
+			this.nA02.Value = lfToken.tba02;
+			this.nC02.Value = lfToken.tbc02;
 
-			this.nF03.Value = effectToken2.tbf03;
-			this.nD03.Value = effectToken2.tbd03;
-			this.nI03.Value = effectToken2.tbi03;
-			this.nE03.Value = effectToken2.tbe03;
-			this.nR03.Value = effectToken2.tbr03;
-			this.nA03.Value = effectToken2.tba03;
-			this.nC03.Value = effectToken2.tbc03;
+			this.nF03.Value = lfToken.tbf03;
+			this.nD03.Value = lfToken.tbd03;
+			this.nI03.Value = lfToken.tbi03;
+			this.nE03.Value = lfToken.tbe03;
+			this.nR03.Value = lfToken.tbr03;
+			this.nA03.Value = lfToken.tba03;
+			this.nC03.Value = lfToken.tbc03;
 
-			this.nF04.Value = effectToken2.tbf04;
-			this.nD04.Value = effectToken2.tbd04;
-			this.nI04.Value = effectToken2.tbi04;
-			this.nE04.Value = effectToken2.tbe04;
-			this.nR04.Value = effectToken2.tbr04;
-			this.nA04.Value = effectToken2.tba04;
-			this.nC04.Value = effectToken2.tbc04;
+			this.nF04.Value = lfToken.tbf04;
+			this.nD04.Value = lfToken.tbd04;
+			this.nI04.Value = lfToken.tbi04;
+			this.nE04.Value = lfToken.tbe04;
+			this.nR04.Value = lfToken.tbr04;
+			this.nA04.Value = lfToken.tba04;
+			this.nC04.Value = lfToken.tbc04;
 
-			this.nF05.Value = effectToken2.tbf05;
-			this.nD05.Value = effectToken2.tbd05;
-			this.nI05.Value = effectToken2.tbi05;
-			this.nE05.Value = effectToken2.tbe05;
-			this.nR05.Value = effectToken2.tbr05;
-			this.nA05.Value = effectToken2.tba05;
-			this.nC05.Value = effectToken2.tbc05;
+			this.nF05.Value = lfToken.tbf05;
+			this.nD05.Value = lfToken.tbd05;
+			this.nI05.Value = lfToken.tbi05;
+			this.nE05.Value = lfToken.tbe05;
+			this.nR05.Value = lfToken.tbr05;
+			this.nA05.Value = lfToken.tba05;
+			this.nC05.Value = lfToken.tbc05;
 
-			this.nF06.Value = effectToken2.tbf06;
-			this.nD06.Value = effectToken2.tbd06;
-			this.nI06.Value = effectToken2.tbi06;
-			this.nE06.Value = effectToken2.tbe06;
-			this.nR06.Value = effectToken2.tbr06;
-			this.nA06.Value = effectToken2.tba06;
-			this.nC06.Value = effectToken2.tbc06;
+			this.nF06.Value = lfToken.tbf06;
+			this.nD06.Value = lfToken.tbd06;
+			this.nI06.Value = lfToken.tbi06;
+			this.nE06.Value = lfToken.tbe06;
+			this.nR06.Value = lfToken.tbr06;
+			this.nA06.Value = lfToken.tba06;
+			this.nC06.Value = lfToken.tbc06;
 
-			this.nF07.Value = effectToken2.tbf07;
-			this.nD07.Value = effectToken2.tbd07;
-			this.nI07.Value = effectToken2.tbi07;
-			this.nE07.Value = effectToken2.tbe07;
-			this.nR07.Value = effectToken2.tbr07;
-			this.nA07.Value = effectToken2.tba07;
-			this.nC07.Value = effectToken2.tbc07;
+			this.nF07.Value = lfToken.tbf07;
+			this.nD07.Value = lfToken.tbd07;
+			this.nI07.Value = lfToken.tbi07;
+			this.nE07.Value = lfToken.tbe07;
+			this.nR07.Value = lfToken.tbr07;
+			this.nA07.Value = lfToken.tba07;
+			this.nC07.Value = lfToken.tbc07;
 
-			this.nF08.Value = effectToken2.tbf08;
-			this.nD08.Value = effectToken2.tbd08;
-			this.nI08.Value = effectToken2.tbi08;
-			this.nE08.Value = effectToken2.tbe08;
-			this.nR08.Value = effectToken2.tbr08;
-			this.nA08.Value = effectToken2.tba08;
-			this.nC08.Value = effectToken2.tbc08;
+			this.nF08.Value = lfToken.tbf08;
+			this.nD08.Value = lfToken.tbd08;
+			this.nI08.Value = lfToken.tbi08;
+			this.nE08.Value = lfToken.tbe08;
+			this.nR08.Value = lfToken.tbr08;
+			this.nA08.Value = lfToken.tba08;
+			this.nC08.Value = lfToken.tbc08;
 
-			this.nF09.Value = effectToken2.tbf09;
-			this.nD09.Value = effectToken2.tbd09;
-			this.nI09.Value = effectToken2.tbi09;
-			this.nE09.Value = effectToken2.tbe09;
-			this.nR09.Value = effectToken2.tbr09;
-			this.nA09.Value = effectToken2.tba09;
-			this.nC09.Value = effectToken2.tbc09;
+			this.nF09.Value = lfToken.tbf09;
+			this.nD09.Value = lfToken.tbd09;
+			this.nI09.Value = lfToken.tbi09;
+			this.nE09.Value = lfToken.tbe09;
+			this.nR09.Value = lfToken.tbr09;
+			this.nA09.Value = lfToken.tba09;
+			this.nC09.Value = lfToken.tbc09;
 
-			this.nF10.Value = effectToken2.tbf10;
-			this.nD10.Value = effectToken2.tbd10;
-			this.nI10.Value = effectToken2.tbi10;
-			this.nE10.Value = effectToken2.tbe10;
-			this.nR10.Value = effectToken2.tbr10;
-			this.nA10.Value = effectToken2.tba10;
-			this.nC10.Value = effectToken2.tbc10;
+			this.nF10.Value = lfToken.tbf10;
+			this.nD10.Value = lfToken.tbd10;
+			this.nI10.Value = lfToken.tbi10;
+			this.nE10.Value = lfToken.tbe10;
+			this.nR10.Value = lfToken.tbr10;
+			this.nA10.Value = lfToken.tba10;
+			this.nC10.Value = lfToken.tbc10;
 
-			this.nF11.Value = effectToken2.tbf11;
-			this.nD11.Value = effectToken2.tbd11;
-			this.nI11.Value = effectToken2.tbi11;
-			this.nE11.Value = effectToken2.tbe11;
-			this.nR11.Value = effectToken2.tbr11;
-			this.nA11.Value = effectToken2.tba11;
-			this.nC11.Value = effectToken2.tbc11;
+			this.nF11.Value = lfToken.tbf11;
+			this.nD11.Value = lfToken.tbd11;
+			this.nI11.Value = lfToken.tbi11;
+			this.nE11.Value = lfToken.tbe11;
+			this.nR11.Value = lfToken.tbr11;
+			this.nA11.Value = lfToken.tba11;
+			this.nC11.Value = lfToken.tbc11;
 
-			this.nF12.Value = effectToken2.tbf12;
-			this.nD12.Value = effectToken2.tbd12;
-			this.nI12.Value = effectToken2.tbi12;
-			this.nE12.Value = effectToken2.tbe12;
-			this.nR12.Value = effectToken2.tbr12;
-			this.nA12.Value = effectToken2.tba12;
-			this.nC12.Value = effectToken2.tbc12;
+			this.nF12.Value = lfToken.tbf12;
+			this.nD12.Value = lfToken.tbd12;
+			this.nI12.Value = lfToken.tbi12;
+			this.nE12.Value = lfToken.tbe12;
+			this.nR12.Value = lfToken.tbr12;
+			this.nA12.Value = lfToken.tba12;
+			this.nC12.Value = lfToken.tbc12;
 
-			this.nF13.Value = effectToken2.tbf13;
-			this.nD13.Value = effectToken2.tbd13;
-			this.nI13.Value = effectToken2.tbi13;
-			this.nE13.Value = effectToken2.tbe13;
-			this.nR13.Value = effectToken2.tbr13;
-			this.nA13.Value = effectToken2.tba13;
-			this.nC13.Value = effectToken2.tbc13;
+			this.nF13.Value = lfToken.tbf13;
+			this.nD13.Value = lfToken.tbd13;
+			this.nI13.Value = lfToken.tbi13;
+			this.nE13.Value = lfToken.tbe13;
+			this.nR13.Value = lfToken.tbr13;
+			this.nA13.Value = lfToken.tba13;
+			this.nC13.Value = lfToken.tbc13;
 		}
 
 		/// <summary>
