@@ -25,8 +25,8 @@ namespace LensFlare.Tests
 		{
 			if (Directory.Exists(folder)) Directory.Delete(folder, true);
 			Directory.CreateDirectory(folder);
-			foreach (string files in new[] { "openFileDialog1", "saveFileDialog1" })
-				((FileDialog)typeof(LensFlareConfigDialog).GetField(files, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).InitialDirectory = folder;
+			foreach (string field in new[] { "openFileDialog1", "saveFileDialog1" })
+				((FileDialog)typeof(LensFlareConfigDialog).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).InitialDirectory = folder;
 			dialog.EffectTokenChanged += (s, e) => ++changes;
 		}
 
